@@ -12,12 +12,12 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.Firefly
     /// </summary>
     public class HomeServerSettingsExtender : ISettingsTab, IConsoleTab
     {
-        private FireflySettingsControl fireflySetingsControl;
+        private FireflySettingsControl fireflySettingsControl;
         private IConsoleServices services;
 
         public HomeServerSettingsExtender(int width, int height, IConsoleServices consoleServices)
         {
-            fireflySetingsControl = new FireflySettingsControl(width, height, consoleServices);
+            fireflySettingsControl = new FireflySettingsControl(width, height, consoleServices);
             services = consoleServices;
         }
 
@@ -33,7 +33,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.Firefly
 
         public Control TabControl
         {
-            get { return fireflySetingsControl; }
+            get { return fireflySettingsControl; }
         }
 
         public bool GetHelp()
@@ -55,7 +55,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.Firefly
         /// </summary>
         public bool Commit()
         {
-            fireflySetingsControl.Commit();
+            fireflySettingsControl.Commit();
             return false;
         }
     }
